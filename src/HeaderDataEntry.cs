@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+using Update_CDS1Table = SolvoRio.VELNENIA.CD1_StandardClass.UpdateCD1Tables;
+
 namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
 {
     /// <summary>
@@ -239,7 +241,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             ApplKey.EntryMode = FormEntryMode.ToUpper();
             // Single quotes are doubled so a value such as O'NEIL becomes O''NEIL and stays inside
             // the SQL literal. A null value becomes an empty literal instead of throwing.
-            ApplKey.SeekKey = " Job_No = '" + (ApplKey.TableKey1 ?? string.Empty).Replace("'", "''")
+            ApplKey.SeekKey = " Job_No = '" + (ApplKey.Job_No ?? string.Empty).Replace("'", "''")
                 + "' and  BranchID = '" + (SolvoRio.Library_Resources.GlobalParameter.BranchID ?? string.Empty).Replace("'", "''") + "'";
             // Counts matching rows. CheckRecordExist decides from this query whether the key is
             // taken.
@@ -1129,6 +1131,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             this.TxtLTCode.Size = new System.Drawing.Size(74, 20);
             this.TxtLTCode.TabIndex = 5;
             this.TxtLTCode.KeyUp += new System.Windows.Forms.KeyEventHandler(this.TxtLTCode_KeyUp);
+            this.TxtLTCode.EditValueChanged += new System.EventHandler(this.textLTCode_EditValueChanged);
             // textImportDate
             this.textImportDate.EditValue = null;
             this.textImportDate.EnterMoveNextControl = true;
@@ -1161,6 +1164,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             this.TxtOTCode.Size = new System.Drawing.Size(74, 20);
             this.TxtOTCode.TabIndex = 10;
             this.TxtOTCode.KeyUp += new System.Windows.Forms.KeyEventHandler(this.TxtOTCode_KeyUp);
+            this.TxtOTCode.EditValueChanged += new System.EventHandler(this.textOTCode_EditValueChanged);
             // TxtShipment
             this.TxtShipment.EditValue = "F - Full";
             this.TxtShipment.EnterMoveNextControl = true;

@@ -3,11 +3,8 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SolvoRio.Library;
-using SolvoRio.Library.xFunctions;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using SolvoRio.IXNEDEX.SMKTables.CDSuite.IxnedexAAA_CDS;
-using SolvoRio.IXNEDEX.SMKTables.ClusterFunctions;
 
 namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
 {

@@ -1,6 +1,4 @@
 namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1 {
-    using DevExpress.LookAndFeel;
-    using DevExpress.Skins;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
 

@@ -393,6 +393,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
 
         public Main_DataEntry(string sEntryMode, ref bool lTrue)
         {
+            Init_BaseClass();
             // Open_CD1Table runs before InitializeComponent. Its result goes back to the caller
             // through lTrue, and the form is built whatever that result is.
             lTrue = Open_CD1Table();
@@ -410,6 +411,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
 
         public Main_DataEntry(string sEntryMode, ref bool lTrue, string sJobNo)
         {
+            Init_BaseClass();
             lTrue = Open_CD1Table();
 
             InitializeComponent();

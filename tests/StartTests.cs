@@ -1,0 +1,16 @@
+using SolvoRio.IXNEDEX.CDSuite.CDS_K1;
+using Xunit;
+
+namespace CDS_K1.Tests
+{
+    public class StartTests : FormTest
+    {
+        [Fact]
+        public void RefusesToOpenWhenALookupTableIsMissing()
+        {
+            Sql("TableDB", "DROP TABLE Shipping_Agent;");
+            Assert.Null(Program.CreateForm(new string[0]));
+            Assert.Null(Program.CreateForm(new[] { "HEADER" }));
+        }
+    }
+}
