@@ -280,11 +280,14 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 }
             }
 
+            // A new row takes the grid's focus, which shows it in these fields, so they are read
+            // before the row is added.
+            string[] values = { TxtCTNo.Text.Trim(), TxtCTSize.Text, TxtCTType.Text, TxtCTStatus.Text };
             System.Data.DataRow container = editRow ?? NewJobRow(CD1Container);
-            container["CT_NO"] = TxtCTNo.Text.Trim();
-            container["CT_SIZE"] = TxtCTSize.Text;
-            container["CT_TYPE"] = TxtCTType.Text;
-            container["CT_STATUS"] = TxtCTStatus.Text;
+            container["CT_NO"] = values[0];
+            container["CT_SIZE"] = values[1];
+            container["CT_TYPE"] = values[2];
+            container["CT_STATUS"] = values[3];
             CT_EntryMode = "NEW";
         }
 

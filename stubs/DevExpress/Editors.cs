@@ -144,6 +144,8 @@ namespace DevExpress.XtraEditors
             finally { showing = false; }
         }
 
+        internal bool Showing => showing;
+
         /// <summary>The inner control changed; ignored while the editor itself is writing to it.</summary>
         internal void InnerEdited()
         {
@@ -330,7 +332,12 @@ namespace DevExpress.XtraEditors
 
         internal ListEditBase(RepositoryItemButtonEdit properties) : base(new ComboBox(), properties)
         {
-            Combo.SelectedIndexChanged += (s, e) => { if (!filling) InnerEdited(); };
+            // The list's selection gives the value directly (a DropDown ComboBox may not have its new text yet).
+            Combo.SelectedIndexChanged += (s, e) =>
+            {
+                int i = Combo.SelectedIndex;
+                if (!filling && !Showing && i >= 0 && i < Items.Count) SetValue(ValueOf(Items[i]), false);
+            };
         }
 
         internal ComboBox Combo => (ComboBox)Inner;
