@@ -207,7 +207,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
 
         /// <summary>
         /// Enables exactly one shipment tab from the first character of the transport mode: "3"
-        /// road, "4" air, "5" post, and sea for "1" and any other mode.
+        /// road, "4" air, "5" post, and sea for "1" and any other mode. The enabled tab is shown.
         /// </summary>
         private void TxtTrptMode_Leave(object sender, System.EventArgs e)
         {
@@ -215,6 +215,8 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             xtraTabPage6.PageEnabled = mode == "4";
             xtraTabPage7.PageEnabled = mode == "3";
             xtraTabPage16.PageEnabled = mode == "5";
+            // The post tab is hidden by the designer and shown only for mail.
+            xtraTabPage16.PageVisible = xtraTabPage16.PageEnabled;
             xtraTabPage5.PageEnabled = !(xtraTabPage6.PageEnabled || xtraTabPage7.PageEnabled || xtraTabPage16.PageEnabled);
             foreach (DevExpress.XtraTab.XtraTabPage page in new DevExpress.XtraTab.XtraTabPage[] { xtraTabPage5, xtraTabPage6, xtraTabPage7, xtraTabPage16 })
             {

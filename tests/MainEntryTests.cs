@@ -234,6 +234,7 @@ namespace CDS_K1.Tests
             {
                 Assert.Equal(name == page, Get<XtraTabPage>(form, name).PageEnabled);
             }
+            Assert.Same(Get<XtraTabPage>(form, page), Get<XtraTabControl>(form, "xtraTabControl2").SelectedTabPage);
         }
 
         [Fact]

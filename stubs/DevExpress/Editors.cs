@@ -290,11 +290,10 @@ namespace DevExpress.XtraEditors
 
         object Parse(string text, bool typed)
         {
-            DateTime d;
-            bool exact = DateTime.TryParseExact(text.Trim(), DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out var e);
-            if (typed && exact) return e;
-            if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)) return d;
-            return exact ? (object)e : null;
+            bool exact = DateTime.TryParseExact(text.Trim(), DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out var shown);
+            if (typed && exact) return shown;
+            if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d)) return d;
+            return exact ? (object)shown : null;
         }
 
         internal override void UserEdited()

@@ -265,6 +265,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             int count = RowCount;
             SetFocused(count == 0 ? int.MinValue : focused < 0 ? 0 : Math.Min(focused, count - 1), false);
+            var grid = GridControl.Grid;
+            if (focused >= 0 && grid.IsHandleCreated) grid.BeginInvoke((Action)(() => MoveGrid(focused)));
             var footer = GridControl.Footer;
             footer.Visible = OptionsView.ShowFooter;
             footer.Text = string.Join("      ", Columns
