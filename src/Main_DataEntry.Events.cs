@@ -37,6 +37,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             header["LT_Code"] = TxtLTCode.Text.Trim();
             header["OT_Code"] = TxtOTCode.Text.Trim();
             header["Shipment_Date"] = TxtImportDate.DateTime.Date;
+            header.Table.Rows.Add(header);
 
             // The checked key is locked, as in HeaderDataEntry, and the details open.
             btnSaveHeader.Enabled = false;
@@ -282,14 +283,17 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 }
             }
 
-            // A new row takes the grid's focus, which shows it in these fields, so they are read
-            // before the row is added.
-            string[] values = { TxtCTNo.Text.Trim(), TxtCTSize.Text, TxtCTType.Text, TxtCTStatus.Text };
             System.Data.DataRow container = editRow ?? NewJobRow(CD1Container);
-            container["CT_NO"] = values[0];
-            container["CT_SIZE"] = values[1];
-            container["CT_TYPE"] = values[2];
-            container["CT_STATUS"] = values[3];
+            container["CT_NO"] = TxtCTNo.Text.Trim();
+            container["CT_SIZE"] = TxtCTSize.Text;
+            container["CT_TYPE"] = TxtCTType.Text;
+            container["CT_STATUS"] = TxtCTStatus.Text;
+            if (editRow == null)
+            {
+                // Added only when filled: the new row takes the grid's focus, which shows it in
+                // the entry fields.
+                containers.Rows.Add(container);
+            }
             CT_EntryMode = "NEW";
         }
 
@@ -342,7 +346,9 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 }
             }
             NoOfItem++;
-            NewJobRow(CD1Item)["ITEM_NO"] = NoOfItem;
+            System.Data.DataRow item = NewJobRow(CD1Item);
+            item["ITEM_NO"] = NoOfItem;
+            item.Table.Rows.Add(item);
         }
 
         /// <summary>
@@ -475,20 +481,19 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 {
                     row["Trader_Type"] = sTraderType;
                 }
+                row.Table.Rows.Add(row);
             }
             return row;
         }
 
         /// <summary>
-        /// Adds a row keyed by this job's branch and number to a job table.
+        /// A new row of a job table keyed by this job's branch and number, not yet added.
         /// </summary>
         private System.Data.DataRow NewJobRow(string sTableName)
         {
-            System.Data.DataTable table = DBDataset.Tables[sTableName];
-            System.Data.DataRow row = table.NewRow();
+            System.Data.DataRow row = DBDataset.Tables[sTableName].NewRow();
             row["BranchID"] = MainKey.BranchID;
             row["Job_No"] = MainKey.Job_No;
-            table.Rows.Add(row);
             return row;
         }
 

@@ -110,10 +110,11 @@ namespace CDS_K1.Tests
             Assert.Equal("40FT", containers.Rows[0]["CT_SIZE"]);
             Assert.Equal(2, containers.Rows.Count);
 
-            containers.Rows[1]["SELECT"] = true;
+            containers.Rows[0]["SELECT"] = true;
             Click(form, "BtnDeleteCT");
             Assert.Single(containers.Select());
-            Assert.Equal("HQ J100 CTNU1000001", string.Join(" ", containers.Select()[0]["BranchID"], containers.Select()[0]["Job_No"], containers.Select()[0]["CT_NO"]));
+            DataRow left = containers.Select()[0];
+            Assert.Equal("HQ J100 CTNU1000002 20FT 1 - FCL 2 - Export", string.Join(" ", left["BranchID"], left["Job_No"], left["CT_NO"], left["CT_SIZE"], left["CT_TYPE"], left["CT_STATUS"]));
         }
 
         [Fact]
