@@ -12,5 +12,12 @@ namespace CDS_K1.Tests
             Assert.Null(Program.CreateForm(new string[0]));
             Assert.Null(Program.CreateForm(new[] { "HEADER" }));
         }
+
+        [Fact]
+        public void RefusesToOpenAJobWhenTheSystemDatabaseIsMissing()
+        {
+            System.IO.File.Delete(System.IO.Path.Combine(DataDir, "SystemDB.db"));
+            Assert.Null(Program.CreateForm(new[] { "EDIT", "J100" }));
+        }
     }
 }
