@@ -17,10 +17,8 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 return;
             }
 
-            MainKey.TableName = K1Table_JobHeader;
             MainKey.BranchID = SolvoRio.Library_Resources.GlobalParameter.BranchID;
             MainKey.Job_No = TxtJobNo.Text.Trim();
-            MainKey.EntryMode = FormEntryMode;
             string countSql = "Select Count(Job_No) from " + K1Table_JobHeader + " where Job_No = @p0 and BranchID = @p1";
             if (DBAccess.GetRecordCount(countSql, MainKey.Job_No, MainKey.BranchID) > 0)
             {
@@ -340,7 +338,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             NoOfItem = 0;
             foreach (System.Data.DataRow row in DBDataset.Tables[CD1Item].Rows)
             {
-                if (row.RowState != System.Data.DataRowState.Deleted && IsJobRow(row))
+                if (IsJobRow(row))
                 {
                     NoOfItem = System.Math.Max(NoOfItem, System.Convert.ToInt32(row["ITEM_NO"]));
                 }
@@ -447,9 +445,13 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             }
         }
 
+        /// <summary>
+        /// True for a row of this job that is not deleted.
+        /// </summary>
         private bool IsJobRow(System.Data.DataRow row)
         {
-            return row["BranchID"].ToString() == MainKey.BranchID && row["Job_No"].ToString() == MainKey.Job_No;
+            return row.RowState != System.Data.DataRowState.Deleted
+                && row["BranchID"].ToString() == MainKey.BranchID && row["Job_No"].ToString() == MainKey.Job_No;
         }
 
         /// <summary>
@@ -459,8 +461,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         {
             foreach (System.Data.DataRow row in DBDataset.Tables[sTableName].Rows)
             {
-                if (row.RowState != System.Data.DataRowState.Deleted && IsJobRow(row)
-                    && (sTraderType == null || row["Trader_Type"].ToString() == sTraderType))
+                if (IsJobRow(row) && (sTraderType == null || row["Trader_Type"].ToString() == sTraderType))
                 {
                     return row;
                 }
