@@ -37,12 +37,17 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         /// </summary>
         public HeaderDataEntry(string sEntryMode, ref bool lTrue)
         {
+            Init_BaseClass();
             string[] systemTables = new string[4];
             systemTables[0] = K1Table_JobHeader;
             systemTables[1] = CD1CargoInvoice;
             systemTables[2] = CD1Shipment;
             systemTables[3] = CD1JobTrader;
-            SolvoRio.Library_Resources.Open_Connection.OpenSystem_DBConnection("SystemDB", ref DBAccess, systemTables);
+            if (!SolvoRio.Library_Resources.Open_Connection.OpenSystem_DBConnection("SystemDB", ref DBAccess, systemTables))
+            {
+                lTrue = false;
+                return;
+            }
 
             // The lookup connection must open before its tables can be checked. A false result
             // leaves lTrue false and the form unbuilt.
@@ -340,22 +345,23 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 TxtInvoiceDate.Focus();
                 return false;
             }
-            if (!CheckNotEmpty(TxtInvoiceDate))
+            if (!CheckNotEmpty(TxtInvoiceNo))
             {
-                TxtInvoiceDate.Focus();
+                TxtInvoiceNo.Focus();
                 return false;
             }
             return true;
         }
 
         /// <summary>
-        /// Fills the local trader details from the first row whose CODE equals the trimmed code
-        /// text. With no match, the previous details stay as they were.
+        /// Fills the local trader details and the popup's name from the first row whose CODE equals
+        /// the trimmed code text. With no match, the previous details stay as they were.
         /// </summary>
         private void textLTCode_EditValueChanged(object sender, System.EventArgs e)
         {
-            // The code is placed inside quotes in a DataTable.Select filter expression.
-            string filter = "CODE='" + TxtLTCode.Text.Trim() + "'";
+            // The code is placed inside quotes in a DataTable.Select filter expression, its own
+            // quotes doubled.
+            string filter = "CODE='" + TxtLTCode.Text.Trim().Replace("'", "''") + "'";
             System.Data.DataRow[] rows = TableDBDataset.Tables[SolvoRio.IXNEDEX.StandardForm.TableName.LocalTrader].Select(filter);
             if (rows.Length > 0)
             {
@@ -363,6 +369,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 textROCNo.ForeColor = System.Drawing.Color.Black;
                 textROCNo.BackColor = System.Drawing.Color.LightCyan;
                 textLTName.Text = rows[0]["Name"].ToString();
+                TxtPopupLT.Text = rows[0]["Name"].ToString();
                 textLTName.ForeColor = System.Drawing.Color.Black;
                 textLTName.BackColor = System.Drawing.Color.LightCyan;
                 textLTAddress1.Text = rows[0]["Address1"].ToString();
@@ -401,15 +408,16 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
 
         /// <summary>
         /// Same lookup as for the local trader, but against the oversea trader table. It fills only
-        /// the name and addresses.
+        /// the name (in the box and the popup) and addresses.
         /// </summary>
         private void textOTCode_EditValueChanged(object sender, System.EventArgs e)
         {
-            string filter = "CODE='" + TxtOTCode.Text.Trim() + "'";
+            string filter = "CODE='" + TxtOTCode.Text.Trim().Replace("'", "''") + "'";
             System.Data.DataRow[] rows = TableDBDataset.Tables[SolvoRio.IXNEDEX.StandardForm.TableName.OverseaTrader].Select(filter);
             if (rows.Length > 0)
             {
                 TxtOTName.Text = rows[0]["Name"].ToString();
+                TxtPopup_OTName.Text = rows[0]["Name"].ToString();
                 TxtOTAddress1.Text = rows[0]["Address1"].ToString();
                 TxtOTAddress2.Text = rows[0]["Address2"].ToString();
                 TxtOTAddress3.Text = rows[0]["Address3"].ToString();
@@ -422,7 +430,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         /// </summary>
         private void textTrxType_EditValueChanged(object sender, System.EventArgs e)
         {
-            string filter = "CODE='" + TxtTrxType.Text.Substring(0, 4) + "'";
+            string filter = "CODE='" + (TxtTrxType.Text.Length < 4 ? TxtTrxType.Text : TxtTrxType.Text.Substring(0, 4)).Replace("'", "''") + "'";
             System.Data.DataRow[] rows = TableDBDataset.Tables[SolvoRio.IXNEDEX.SMKTable.SMK_TableInfo.StandardForm.TableName.SMKTrxType].Select(filter);
             if (rows.Length > 0)
             {
@@ -440,9 +448,8 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         }
 
         /// <summary>
-        /// Replaces this editor's rule with a not-blank rule, then calls Validate. Validate checks
-        /// every editor that has a rule on the provider, so the result also reflects fields checked
-        /// earlier, not just this one.
+        /// Replaces this editor's rule with a not-blank rule, then validates this editor alone, so
+        /// the result does not reflect fields checked earlier.
         /// </summary>
         private bool CheckNotEmpty(DevExpress.XtraEditors.TextEdit mInput)
         {
@@ -450,7 +457,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             notEmptyRule.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             notEmptyRule.ErrorText = "Please enter a value";
             dxValidationProvider1.SetValidationRule(mInput, notEmptyRule);
-            return dxValidationProvider1.Validate();
+            return dxValidationProvider1.Validate(mInput);
         }
 
         private void PopupOT_Click(object sender, System.EventArgs e)

@@ -206,11 +206,11 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
 
         /// <summary>
         /// Enables exactly one shipment tab from the first character of the transport mode: "3"
-        /// road, "4" air, "5" post, and sea for "1" and any other mode. The enabled tab is shown.
+        /// road, "4" air, "5" post, and sea for "1", any other mode or none. The enabled tab is shown.
         /// </summary>
         private void TxtTrptMode_Leave(object sender, System.EventArgs e)
         {
-            string mode = TxtTrptMode.Text.Substring(0, 1);
+            string mode = TxtTrptMode.Text.Length < 1 ? "" : TxtTrptMode.Text.Substring(0, 1);
             xtraTabPage6.PageEnabled = mode == "4";
             xtraTabPage7.PageEnabled = mode == "3";
             xtraTabPage16.PageEnabled = mode == "5";

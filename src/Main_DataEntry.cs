@@ -734,8 +734,9 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             #endregion
 
             #region Display CD1_Items
-            Retrieve_Str = "Select * from " + CD1Item;
-            DBAccess.GetTableRecords(CD1Item, Retrieve_Str, ref DBDataset);
+            // Only this job's items are loaded; a new job has none yet.
+            Retrieve_Str = "Select * from " + CD1Item + " where Job_No = @p0 and BranchID = @p1";
+            DBAccess.GetTableRecords(CD1Item, Retrieve_Str, ref DBDataset, mJobNo, GlobalParameter.BranchID);
             // The item grid is bound straight to the item table, so rows added to or removed from
             // that table show up in the grid.
             this.gridItemListing.DataSource = DBDataset.Tables[CD1Item];

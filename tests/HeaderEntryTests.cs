@@ -51,9 +51,17 @@ namespace CDS_K1.Tests
             Assert.Equal("02", Get<TextEdit>(form, "textSMKCode").Text);
             Assert.Equal("200002-B", Get<TextEdit>(form, "textROCNo").Text);
             Assert.Equal("Beta Logistics Sdn Bhd", Get<TextEdit>(form, "textLTName").Text);
+            Assert.Equal("Beta Logistics Sdn Bhd", Get<PopupContainerEdit>(form, "TxtPopupLT").Text);
             Assert.Equal("81700 Pasir Gudang", Get<TextEdit>(form, "textLTAddress3").Text);
             Assert.Equal("Pacific Export Co Ltd", Get<TextEdit>(form, "TxtOTName").Text);
             Assert.Equal("Hong Kong", Get<TextEdit>(form, "TxtOTAddress3").Text);
+
+            // A cleared trx type or a quote typed into a trader code leaves the details as they were.
+            Get<LookUpEdit>(form, "TxtTrxType").EditValue = null;
+            Get<TextEdit>(form, "TxtLTCode").Text = "O'N";
+            Get<TextEdit>(form, "TxtOTCode").Text = "O'N";
+            Assert.Equal("02", Get<TextEdit>(form, "textSMKCode").Text);
+            Assert.Equal("Beta Logistics Sdn Bhd", Get<TextEdit>(form, "textLTName").Text);
         }
 
         private static void FillRequired(Form form, string jobNo)
@@ -64,6 +72,7 @@ namespace CDS_K1.Tests
             Get<LookUpEdit>(form, "TxtCargoClass").EditValue = "G";
             Get<TextEdit>(form, "TxtCargoDescription1").Text = "Machine parts";
             Get<DateEdit>(form, "TxtInvoiceDate").DateTime = DateTime.Today;
+            Get<TextEdit>(form, "TxtInvoiceNo").Text = "INV-1";
             Pump();
         }
 

@@ -146,6 +146,8 @@ namespace CDS_K1.Tests
             Click(form, "btnNew_ItemEntry");
             DataRow[] items = Table(form, "CD1_Items").Select("Job_No = 'J100'", "ITEM_NO");
             Assert.Equal(new object[] { 1, 2 }, new[] { items[0]["ITEM_NO"], items[1]["ITEM_NO"] });
+            // The item list holds this job's lines only.
+            Assert.Equal(2, ((DataTable)Get<GridControl>(form, "gridItemListing").DataSource).Rows.Count);
         }
 
         [Fact]
@@ -226,6 +228,7 @@ namespace CDS_K1.Tests
         [InlineData("3 - By Road", "xtraTabPage7")]
         [InlineData("5 - By Mail", "xtraTabPage16")]
         [InlineData("6 - By Others", "xtraTabPage5")]
+        [InlineData("", "xtraTabPage5")]
         public void TransportModeEnablesItsShipmentTab(string mode, string page)
         {
             Form form = Open();

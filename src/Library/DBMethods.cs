@@ -71,9 +71,9 @@ namespace SolvoRio.Library.DBComponents
 
         /// <summary>
         /// Runs sql into ds.Tables[table], replacing the rows it held. An existing table object is
-        /// kept (grids stay bound to it).
+        /// kept (grids stay bound to it). values fill the parameters @p0, @p1... of sql in order.
         /// </summary>
-        public bool GetTableRecords(string table, string sql, ref DataSet ds)
+        public bool GetTableRecords(string table, string sql, ref DataSet ds, params object[] values)
         {
             if (ds == null)
             {
@@ -82,7 +82,7 @@ namespace SolvoRio.Library.DBComponents
             try
             {
                 DataTable target = ds.Tables[table] ?? new DataTable(table);
-                using (DbCommand select = NewCommand(sql))
+                using (DbCommand select = NewCommand(sql, values))
                 using (DbDataAdapter adapter = factory.CreateDataAdapter())
                 {
                     adapter.SelectCommand = select;
@@ -110,15 +110,8 @@ namespace SolvoRio.Library.DBComponents
         {
             try
             {
-                using (DbCommand command = NewCommand(sql))
+                using (DbCommand command = NewCommand(sql, values))
                 {
-                    for (int i = 0; i < values.Length; i++)
-                    {
-                        DbParameter parameter = command.CreateParameter();
-                        parameter.ParameterName = "@p" + i;
-                        parameter.Value = values[i] ?? DBNull.Value;
-                        command.Parameters.Add(parameter);
-                    }
                     return Convert.ToInt32(command.ExecuteScalar());
                 }
             }
@@ -157,10 +150,17 @@ namespace SolvoRio.Library.DBComponents
             }
         }
 
-        private DbCommand NewCommand(string sql)
+        private DbCommand NewCommand(string sql, params object[] values)
         {
             DbCommand command = connection.CreateCommand();
             command.CommandText = sql;
+            for (int i = 0; i < values.Length; i++)
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.ParameterName = "@p" + i;
+                parameter.Value = values[i] ?? DBNull.Value;
+                command.Parameters.Add(parameter);
+            }
             return command;
         }
     }

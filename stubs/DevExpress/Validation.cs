@@ -23,7 +23,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             ConditionOperator != ConditionOperator.IsNotBlank || !string.IsNullOrWhiteSpace(Convert.ToString(value));
     }
 
-    /// <summary>Holds one rule per control; Validate checks them all and marks each failing control.</summary>
+    /// <summary>Holds one rule per control; Validate checks them all (or the one given) and marks each failing control.</summary>
     public class DXValidationProvider : Component, ISupportInitialize
     {
         readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
@@ -44,6 +44,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 valid &= Check(pair.Key, pair.Value);
             return valid;
         }
+
+        public bool Validate(Control control) => !rules.TryGetValue(control, out var rule) || Check(control, rule);
 
         static bool Check(Control control, ValidationRuleBase rule)
         {
