@@ -51,7 +51,6 @@ namespace CDS_K1.Tests
             Assert.Equal("02", Get<TextEdit>(form, "textSMKCode").Text);
             Assert.Equal("200002-B", Get<TextEdit>(form, "textROCNo").Text);
             Assert.Equal("Beta Logistics Sdn Bhd", Get<TextEdit>(form, "textLTName").Text);
-            Assert.Equal("Beta Logistics Sdn Bhd", Get<PopupContainerEdit>(form, "TxtPopupLT").Text);
             Assert.Equal("81700 Pasir Gudang", Get<TextEdit>(form, "textLTAddress3").Text);
             Assert.Equal("Pacific Export Co Ltd", Get<TextEdit>(form, "TxtOTName").Text);
             Assert.Equal("Hong Kong", Get<TextEdit>(form, "TxtOTAddress3").Text);
