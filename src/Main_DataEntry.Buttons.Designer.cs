@@ -101,19 +101,19 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1 {
             this.btnSaveAllRecord.Text = "Save Record";
             this.btnSaveAllRecord.Click += new System.EventHandler(this.btnSaveAllRecord_Click);
             // 
-            // BtnExitsss
+            // BtnCancel
             // 
-            this.BtnExitsss.Location = new System.Drawing.Point(2, 84);
-            this.BtnExitsss.Name = "BtnExitsss";
-            this.BtnExitsss.Size = new System.Drawing.Size(73, 50);
-            this.BtnExitsss.TabIndex = 1;
-            this.BtnExitsss.Text = "Cancel";
+            this.BtnCancel.Location = new System.Drawing.Point(2, 84);
+            this.BtnCancel.Name = "BtnCancel";
+            this.BtnCancel.Size = new System.Drawing.Size(73, 50);
+            this.BtnCancel.TabIndex = 1;
+            this.BtnCancel.Text = "Cancel";
             // 
             // groupButton2
             // 
             this.groupButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.groupButton2.Controls.Add(this.simpleButton1);
-            this.groupButton2.Controls.Add(this.BtnExitsss);
+            this.groupButton2.Controls.Add(this.BtnCancel);
             this.groupButton2.Controls.Add(this.btnSaveAllRecord);
             this.groupButton2.Location = new System.Drawing.Point(918, 170);
             this.groupButton2.Name = "groupButton2";
@@ -229,10 +229,10 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1 {
             ((System.ComponentModel.ISupportInitialize)(this.txtWagonNo.Properties)).EndInit();
             this.xtraTabPage16.ResumeLayout(false);
             this.xtraTabPage16.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit2.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit1.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit2.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit3.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtPostStation.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtJK78No.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtRegisterMonth.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtRegisterYear.Properties)).EndInit();
             this.xtraTabPage3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl_SpecialExemption)).EndInit();
             this.groupControl_SpecialExemption.ResumeLayout(false);

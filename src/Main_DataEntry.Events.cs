@@ -409,7 +409,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 "Flight_No", txtFlightNo, "Master_AWB", txtMasterAWB, "House_AWB", txtHouseAWB,
                 "Coload", txtCoload, "STA_Date", TxtSTADate, "Direct_Entry", TxtDirectEntry,
                 "Wagon_No", txtWagonNo, "Time_Arrival", ucTimeArrival,
-                "Post_Station", lookUpEdit2, "Register_Year", textEdit3, "Register_Month", textEdit2, "JK78_No", textEdit1 };
+                "Post_Station", TxtPostStation, "Register_Year", TxtRegisterYear, "Register_Month", TxtRegisterMonth, "JK78_No", TxtJK78No };
         }
 
         private object[] CargoInvoiceFields()

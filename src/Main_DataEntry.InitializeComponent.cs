@@ -147,10 +147,10 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             this.label50 = new System.Windows.Forms.Label();
             this.label60 = new System.Windows.Forms.Label();
             this.xtraTabPage16 = new DevExpress.XtraTab.XtraTabPage();
-            this.lookUpEdit2 = new DevExpress.XtraEditors.LookUpEdit();
-            this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
-            this.textEdit2 = new DevExpress.XtraEditors.TextEdit();
-            this.textEdit3 = new DevExpress.XtraEditors.TextEdit();
+            this.TxtPostStation = new DevExpress.XtraEditors.LookUpEdit();
+            this.TxtJK78No = new DevExpress.XtraEditors.TextEdit();
+            this.TxtRegisterMonth = new DevExpress.XtraEditors.TextEdit();
+            this.TxtRegisterYear = new DevExpress.XtraEditors.TextEdit();
             this.label19 = new System.Windows.Forms.Label();
             this.label48 = new System.Windows.Forms.Label();
             this.label49 = new System.Windows.Forms.Label();
@@ -325,7 +325,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             this.dxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.groupDetailsInfo = new DevExpress.XtraEditors.GroupControl();
             this.btnSaveAllRecord = new DevExpress.XtraEditors.SimpleButton();
-            this.BtnExitsss = new DevExpress.XtraEditors.SimpleButton();
+            this.BtnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.groupButton2 = new DevExpress.XtraEditors.GroupControl();
             this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl_DataEntry)).BeginInit();
@@ -406,10 +406,10 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             ((System.ComponentModel.ISupportInitialize)(this.ucTimeArrival.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWagonNo.Properties)).BeginInit();
             this.xtraTabPage16.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit2.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit1.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit2.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtPostStation.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtJK78No.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtRegisterMonth.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TxtRegisterYear.Properties)).BeginInit();
             this.xtraTabPage3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl_SpecialExemption)).BeginInit();
             this.groupControl_SpecialExemption.SuspendLayout();

@@ -337,10 +337,10 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         private System.Windows.Forms.Button button6;
         private DevExpress.XtraEditors.LookUpEdit TxtSubmitStation;
         private System.Windows.Forms.Label label47;
-        private DevExpress.XtraEditors.LookUpEdit lookUpEdit2;
-        private DevExpress.XtraEditors.TextEdit textEdit1;
-        private DevExpress.XtraEditors.TextEdit textEdit2;
-        private DevExpress.XtraEditors.TextEdit textEdit3;
+        private DevExpress.XtraEditors.LookUpEdit TxtPostStation;
+        private DevExpress.XtraEditors.TextEdit TxtJK78No;
+        private DevExpress.XtraEditors.TextEdit TxtRegisterMonth;
+        private DevExpress.XtraEditors.TextEdit TxtRegisterYear;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label48;
         private System.Windows.Forms.Label label49;
@@ -350,7 +350,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         private DevExpress.XtraEditors.GroupControl groupDetailsInfo;
         private DevExpress.XtraEditors.SimpleButton btnExit;
         private DevExpress.XtraEditors.SimpleButton btnSaveAllRecord;
-        private DevExpress.XtraEditors.SimpleButton BtnExitsss;
+        private DevExpress.XtraEditors.SimpleButton BtnCancel;
         private DevExpress.XtraEditors.GroupControl groupButton2;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
         private DevExpress.XtraEditors.TextEdit TxtCargoDescription2;
