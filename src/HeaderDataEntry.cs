@@ -38,11 +38,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         public HeaderDataEntry(string sEntryMode, ref bool lTrue)
         {
             Init_BaseClass();
-            string[] systemTables = new string[4];
-            systemTables[0] = K1Table_JobHeader;
-            systemTables[1] = CD1CargoInvoice;
-            systemTables[2] = CD1Shipment;
-            systemTables[3] = CD1JobTrader;
+            string[] systemTables = { K1Table_JobHeader, CD1CargoInvoice, CD1Shipment, CD1JobTrader };
             if (!SolvoRio.Library_Resources.Open_Connection.OpenSystem_DBConnection("SystemDB", ref DBAccess, systemTables))
             {
                 lTrue = false;
@@ -57,11 +53,11 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 return;
             }
 
-            string[] lookupTables = new string[4];
-            lookupTables[0] = SolvoRio.IXNEDEX.TableForm.TableName.ISOPort;
-            lookupTables[1] = SolvoRio.IXNEDEX.SMKTable.SMK_TableInfo.TableForm.TableName.SMKTableID;
-            lookupTables[2] = SolvoRio.IXNEDEX.SMKTable.SMK_TableInfo.StandardForm.TableName.SMKTrxType;
-            lookupTables[3] = SolvoRio.IXNEDEX.StandardForm.TableName.ShippingAgent;
+            string[] lookupTables = {
+                SolvoRio.IXNEDEX.TableForm.TableName.ISOPort,
+                SolvoRio.IXNEDEX.SMKTable.SMK_TableInfo.TableForm.TableName.SMKTableID,
+                SolvoRio.IXNEDEX.SMKTable.SMK_TableInfo.StandardForm.TableName.SMKTrxType,
+                SolvoRio.IXNEDEX.StandardForm.TableName.ShippingAgent };
             // All four lookup tables must be present, or construction stops here with lTrue false.
             if (!TableDBAccess.CheckDBTable(lookupTables))
             {
@@ -98,8 +94,8 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             DBAccess.GetTableRecords(CD1CargoInvoice, sql, ref DBDataset);
             sql = "Select * from " + CD1Shipment;
             DBAccess.GetTableRecords(CD1Shipment, sql, ref DBDataset);
-            string traderSql = "Select * from " + CD1JobTrader;
-            DBAccess.GetTableRecords(CD1JobTrader, traderSql, ref DBDataset);
+            sql = "Select * from " + CD1JobTrader;
+            DBAccess.GetTableRecords(CD1JobTrader, sql, ref DBDataset);
         }
 
         /// <summary>
@@ -508,12 +504,12 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             JobHeader_Info.Job_No = TxtJobNo.Text.Trim();
             // For example "1 - By Sea" splits into "1 " and " By Sea", and the trimmed first part
             // "1" is stored.
-            string[] parts = TxtTransportMode.Text.Split(new char[] { '-' });
+            string[] parts = TxtTransportMode.Text.Split('-');
             JobHeader_Info.Trpt_Mode = parts[0].Trim();
             // Formatting to a short date string and parsing it back drops the time of day, so only
             // the date is kept.
             JobHeader_Info.Open_Date = System.Convert.ToDateTime(TxtOpenDate.DateTime.ToShortDateString());
-            parts = TxtTrxType.Text.Split(new char[] { '-' });
+            parts = TxtTrxType.Text.Split('-');
             JobHeader_Info.Trx_Type = parts[0].Trim();
             // The shipment type is the first character, for example "F - Full" gives "F".
             JobHeader_Info.Shipment_Type = TxtShipment.Text.Substring(0, 1);

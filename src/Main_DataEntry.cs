@@ -7,7 +7,6 @@ using System.Data;
 using SolvoRio.Library.DBComponents;
 using SolvoRio.Library_Resources;
 
-using DBMethods = SolvoRio.Library.DBComponents.DBMethods;
 using SolvoRio.IXNEDEX;
 using SolvoRio.IXNEDEX.TableForm;
 using CDSApplInfo = SolvoRio.VELNENIA.ApplInfo;
@@ -441,8 +440,6 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         /// </summary>
         bool Open_CD1Table()
         {
-            bool lTrue = false;
-
             string[] CD_JobTable;
             string[] BackGround_Table;
 
@@ -450,8 +447,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             bool lOpenTable = DBAccess.OpenDBConnection("SystemDB");
             if (lOpenTable == false)
             {
-                lTrue = false;
-                return (lTrue);
+                return false;
             }
 
             // Only the job header table is checked on SystemDB. The other job tables are read
@@ -462,16 +458,14 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             lOpenTable = DBAccess.CheckDBTable(CD_JobTable);
             if (lOpenTable == false)
             {
-                lTrue = false;
-                return (lTrue);
+                return false;
             }
 
             // Open DB for SolvoRio.Library.DBComponents.DBMethods //
             lOpenTable = TableDBAccess.OpenDBConnection("TableDB");
             if (lOpenTable == false)
             {
-                lTrue = false;
-                return(lTrue);
+                return false;
             }
 
             //SolvoRio.IXNEDEX.SMKTable.SMK_TableInfo//
@@ -484,14 +478,12 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
             lOpenTable = TableDBAccess.CheckDBTable(BackGround_Table);
             if (lOpenTable == false)
             {
-                lTrue = false;
-                return (lTrue);
+                return false;
             }
 
 
             // True is reached only when both connections opened and both table checks passed.
-            lTrue = true;
-            return (lTrue);
+            return true;
 
         }
 
@@ -501,19 +493,15 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
         /// </summary>
         private void LoadLookUpTables()
         {
-            // Create Datatable for Local Trader //
-            DataTable LocalTrader_Table, ShipAgent_Table, OverseaTrader_Table;
+            // Create Datatable for Shipping Agent //
+            DataTable ShipAgent_Table;
 
             // Retrieve Data from SMK Local Trader Table // 
-            bool lResult = SolvoRio.IXNEDEX.StandardForm.LoadRecords.LocalTrader(ref TableDBDataset, TableDBAccess);
             // The local trader table is loaded into TableDBDataset on success. A failed load is
             // passed over and the next table is tried.
-            if (lResult == true)
-            {
-                LocalTrader_Table = TableDBDataset.Tables[IXNEDEX.StandardForm.TableName.LocalTrader];
-            }
+            SolvoRio.IXNEDEX.StandardForm.LoadRecords.LocalTrader(ref TableDBDataset, TableDBAccess);
 
-            lResult =  SolvoRio.IXNEDEX.StandardForm.LoadRecords.ShippingAgent(ref TableDBDataset, TableDBAccess);
+            bool lResult =  SolvoRio.IXNEDEX.StandardForm.LoadRecords.ShippingAgent(ref TableDBDataset, TableDBAccess);
             if (lResult == true)
             {
                 ShipAgent_Table = TableDBDataset.Tables[SolvoRio.IXNEDEX.StandardForm.TableName.ShippingAgent];
@@ -523,11 +511,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K1
                 
             }
 
-            lResult = SolvoRio.IXNEDEX.StandardForm.LoadRecords.OverseaTrader(ref TableDBDataset, TableDBAccess);
-            if (lResult == true)
-            {
-                OverseaTrader_Table = TableDBDataset.Tables[IXNEDEX.StandardForm.TableName.OverseaTrader];
-            }
+            SolvoRio.IXNEDEX.StandardForm.LoadRecords.OverseaTrader(ref TableDBDataset, TableDBAccess);
 
         }
 
